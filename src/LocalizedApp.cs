@@ -5,6 +5,8 @@ namespace FENROZA.Localization.Foundation.Implementation
     internal sealed class LocalizedApp
         : App
     {
+        internal static bool DummyMember;
+
         /// <summary>
         /// Static constructor runs once, before first use of LocalizedApp, filling the inherited
         /// App fields.

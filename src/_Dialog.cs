@@ -7,6 +7,8 @@ namespace FENROZA.Localization.Foundation.Implementation
     /// </summary>
     internal sealed class _Dialog : FENROZA.Localization.Foundation.Private.Dialog
     {
+        internal static bool DummyMember;
+
         /// <summary>
         /// A static constructor runs at most once per application domain, so these assignments are
         /// not repeated.

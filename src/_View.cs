@@ -6,6 +6,8 @@ namespace FENROZA.Localization.Foundation.Implementation
     /// </summary>
     internal sealed class _View : FENROZA.Localization.Foundation.Private.View
     {
+        internal static bool DummyMember;
+
         /// <summary>
         /// Only the text values may change per locale. The field names on the left are shared with
         /// the base class and every other locale, so renaming one breaks the build.

@@ -5,6 +5,8 @@ namespace FENROZA.Localization.Foundation.Implementation
     /// </summary>
     internal sealed class _Common : FENROZA.Localization.Foundation.Private.Common
     {
+        internal static bool DummyMember;
+
         /// <summary>
         /// Runs at most once per application domain, before the first instance of _Common is
         /// created or a static member declared on _Common is used. Every assignment below happens
