@@ -1,7 +1,8 @@
 namespace FENROZA.Localization.Foundation.Private
 {
     /// <summary>
-    /// The texts shared across the application. A locale pack fills these fields in its static constructor.
+    /// The texts shared across the application. A locale pack fills these fields in its static
+    /// constructor.
     /// </summary>
     public class Common
     {
