@@ -1,9 +1,11 @@
+using FENROZA.Localization.Foundation.Private;
+
 namespace FENROZA.Localization.Foundation.Implementation
 {
     /// <summary>
     /// The Korean Resource Class
     /// </summary>
-    internal sealed class _Common : FENROZA.Localization.Foundation.Private.Common
+    internal sealed class _Common : Common
     {
         internal static bool DummyMember;
 
