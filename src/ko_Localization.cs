@@ -7,7 +7,8 @@ namespace FENROZA.Localization.Foundation.Implementation
     {
         /// <summary>
         /// Assigning DummyMember on each class is this constructor's only work. The Korean texts
-        /// themselves are set in the static constructors of _Dialog and _View.
+        /// themselves are set in the static constructors of LocalizedApp, _Common, _Dialog and
+        /// _View.
         /// </summary>
         public ko_Localization()
         {
